@@ -1,0 +1,26 @@
+using Ixtelin.Synapse3.Common;
+using Ixtelin.Synapse3.Model;
+using System.Collections.ObjectModel;
+
+namespace Ixtelin.Synapse3.OdessaT2Model
+{
+    public partial class OdessaT2Model : ObservableObjectModel
+    {
+        public OdessaT2Profile SelectedProfile
+        {
+            get { return selectedProfile; }
+            set { selectedProfile = value; OnPropertyChanged<OdessaT2Profile>(nameof(SelectedProfile)); }
+        }
+
+        public ObservableCollection<OdessaT2Profile> GetProfileList
+        {
+            get { return getProfileList; }
+            set { getProfileList = value; OnPropertyChanged<ObservableCollection<OdessaT2Profile>>(nameof(GetProfileList)); }
+        }
+
+        public OdessaT2Model()
+        {
+            getProfileList = new ObservableCollection<OdessaT2Profile>();
+        }
+    }
+}
