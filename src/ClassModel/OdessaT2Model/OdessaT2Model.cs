@@ -6,6 +6,9 @@ namespace Ixtelin.Synapse3.OdessaT2Model
 {
     public partial class OdessaT2Model : ObservableObjectModel
     {
+        private OdessaT2Profile selectedProfile;
+        private ObservableCollection<OdessaT2Profile> getProfileList;
+
         public OdessaT2Profile SelectedProfile
         {
             get { return selectedProfile; }

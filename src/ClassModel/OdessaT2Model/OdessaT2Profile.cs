@@ -7,6 +7,12 @@ namespace Ixtelin.Synapse3.OdessaT2Model
 {
     public partial class OdessaT2Profile : ObservableObjectModel
     {
+        private string profileName;
+        private VolumeLevelModel volume;
+        private EqualizerModel equalizer;
+        private Profile deviceProfile;
+        private string profileNameLocal;
+
         public String ProfileName
         {
             get { return profileName; }
