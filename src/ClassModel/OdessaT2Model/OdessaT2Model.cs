@@ -7,7 +7,7 @@ namespace Ixtelin.Synapse3.OdessaT2Model
     public partial class OdessaT2Model : ObservableObjectModel
     {
         private OdessaT2Profile selectedProfile;
-        private ObservableCollection<OdessaT2Profile> getProfileList;
+        private ObservableCollection<OdessaT2Profile> profileList;
 
         public OdessaT2Profile SelectedProfile
         {
@@ -17,13 +17,13 @@ namespace Ixtelin.Synapse3.OdessaT2Model
 
         public ObservableCollection<OdessaT2Profile> GetProfileList
         {
-            get { return getProfileList; }
-            set { getProfileList = value; OnPropertyChanged<ObservableCollection<OdessaT2Profile>>(nameof(GetProfileList)); }
+            get { return profileList; }
+            set { profileList = value; OnPropertyChanged<ObservableCollection<OdessaT2Profile>>(nameof(GetProfileList)); }
         }
 
         public OdessaT2Model()
         {
-            getProfileList = new ObservableCollection<OdessaT2Profile>();
+            profileList = new ObservableCollection<OdessaT2Profile>();
         }
     }
 }
